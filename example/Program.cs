@@ -3,6 +3,7 @@
 // each screen report one error, and prints the session's message list.
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using System.Xml;
 using Plf.Ramco.WebCallout.Interface;
 using Ramco.VW.RT.State;
@@ -19,15 +20,9 @@ namespace ScreenHost
             int exitCode = 0;
             foreach (string name in names)
             {
-                object screen;
-                try
-                {
-                    screen = Activator.CreateInstance("WebScreenLogic", "WebScreenLogic." + name).Unwrap();
-                }
-                catch (TypeLoadException)
-                {
-                    screen = null;
-                }
+                // The name is matched as it stands, not read as type-name syntax (a comma or brackets in it).
+                Type type = Array.Find(Assembly.Load("WebScreenLogic").GetExportedTypes(), t => t.FullName == "WebScreenLogic." + name);
+                object screen = type == null ? null : Activator.CreateInstance(type);
                 if (!(screen is IILBO) || !(screen is IIlboCallOut))
                 {
                     Console.Error.WriteLine(name + ": no such screen class");

@@ -221,6 +221,12 @@ namespace WebScreenLogic.Tests
             Assert.Empty(session.MessageObject.Messages);
         }
 
+        [Fact]
+        public void TheStartReportsANameThatIsNoScreenClass()
+        {
+            Assert.Equal(1, ScreenHost.Program.Main(new[] { "tcdvwtcdmain,tcdvwtcdent" }));
+        }
+
         // Values to call any hook with; each call gets new ones.
         private static object[] Args(MethodInfo method, Exception handed)
         {
