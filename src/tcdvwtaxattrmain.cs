@@ -22,12 +22,10 @@ namespace WebScreenLogic
         /************Calls for BACKING CODE INTERFACE [Starts Here]************/
         public Ramco.VW.RT.Web.Controls.IControl GetControl(string sControlID)
         {
-            Ramco.VW.RT.Web.Controls.IControl ilboControl;
             try
             {
                 // No control is supplied for any ID; callers get null.
-                ilboControl = null;
-                return ilboControl;
+                return null;
             }
             catch(Exception ex)
             {
@@ -46,10 +44,7 @@ namespace WebScreenLogic
             {
                 // Every data item reads as the empty string, whatever link, name or instance is
                 // asked for.
-                string dataitemvalue = "";
-                
-            
-             return dataitemvalue;
+                return "";
             }
             catch(Exception ex)
             {
@@ -95,13 +90,11 @@ namespace WebScreenLogic
 
         public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(string sVariable)
         {
-            Ramco.VW.RT.Web.Controls.IGlobalVariable ilboVariable;
             try
             {
 
                 // No global variable is supplied for any name; callers get null.
-                ilboVariable  = null;
-                return ilboVariable;
+                return null;
             }
             catch(Exception ex)
             {
@@ -239,10 +232,7 @@ namespace WebScreenLogic
             try
             {
                 // An empty display URL is returned for every tab.
-                string DisplayURL="";
-                
-             
-             return DisplayURL;
+                return "";
             }
             catch(Exception ex)
             {
@@ -272,8 +262,7 @@ namespace WebScreenLogic
             {
                 // The interface method hands back a boxed true for every context name, while the
                 // GetContextValue callouts below return null.
-                System.Object objcontextvalidate = true;
-                return objcontextvalidate;
+                return true;
 
             }
             catch(Exception ex)
@@ -637,11 +626,9 @@ namespace WebScreenLogic
         public Ramco.VW.RT.Web.Controls.IControl GetControl_Start(ref Dictionary<string, System.Object> htContextItems, ref string sControlID)
         {
             {
-                Ramco.VW.RT.Web.Controls.IControl ilboControl;
                 try
                 {
-                    ilboControl = null;
-                    return ilboControl;
+                    return null;
                 }
                 catch (Exception ex)
                 {
@@ -654,11 +641,9 @@ namespace WebScreenLogic
         public Ramco.VW.RT.Web.Controls.IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID)
         {
             {
-                Ramco.VW.RT.Web.Controls.IControl ilboControl;
                 try
                 {
-                    ilboControl = null;
-                    return ilboControl;
+                    return null;
                 }
                 catch (Exception ex)
                 {
@@ -671,11 +656,9 @@ namespace WebScreenLogic
         public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref Dictionary<string, System.Object> htContextItems, ref string sControlID)
         {
             {
-                Ramco.VW.RT.Web.Controls.IControl ilboControl;
                 try
                 {
-                    ilboControl = null;
-                    return ilboControl;
+                    return null;
                 }
                 catch (Exception ex)
                 {
@@ -688,11 +671,9 @@ namespace WebScreenLogic
         public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID)
         {
             {
-                Ramco.VW.RT.Web.Controls.IControl ilboControl;
                 try
                 {
-                    ilboControl = null;
-                    return ilboControl;
+                    return null;
                 }
                 catch (Exception ex)
                 {
@@ -705,11 +686,9 @@ namespace WebScreenLogic
         public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Dictionary<string, System.Object> htContextItems, ref string sControlID, ref Exception exx)
         {
             {
-                Ramco.VW.RT.Web.Controls.IControl ilboControl;
                 try
                 {
-                    ilboControl = null;
-                    return ilboControl;
+                    return null;
                 }
                 catch (Exception ex)
                 {
@@ -722,11 +701,9 @@ namespace WebScreenLogic
         public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx)
         {
             {
-                Ramco.VW.RT.Web.Controls.IControl ilboControl;
                 try
                 {
-                    ilboControl = null;
-                    return ilboControl;
+                    return null;
                 }
                 catch (Exception ex)
                 {
@@ -746,10 +723,7 @@ namespace WebScreenLogic
         {
             try
             {
-                string dataitemvalue = "";
-
-
-                return dataitemvalue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -763,10 +737,7 @@ namespace WebScreenLogic
         {
             try
             {
-                string dataitemvalue = "";
-
-
-                return dataitemvalue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -780,10 +751,7 @@ namespace WebScreenLogic
         {
             try
             {
-                string dataitemvalue = "";
-
-
-                return dataitemvalue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -797,10 +765,7 @@ namespace WebScreenLogic
         {
             try
             {
-                string dataitemvalue = "";
-
-
-                return dataitemvalue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -814,10 +779,7 @@ namespace WebScreenLogic
         {
             try
             {
-                string dataitemvalue = "";
-
-
-                return dataitemvalue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -831,10 +793,7 @@ namespace WebScreenLogic
         {
             try
             {
-                string dataitemvalue = "";
-
-
-                return dataitemvalue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1018,12 +977,10 @@ namespace WebScreenLogic
         public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string, System.Object> htContextItems)
         {
             {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable ilboVariable;
                 try
                 {
 
-                    ilboVariable = null;
-                    return ilboVariable;
+                    return null;
                 }
                 catch (Exception ex)
                 {
@@ -1035,12 +992,10 @@ namespace WebScreenLogic
         public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
         {
             {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable ilboVariable;
                 try
                 {
 
-                    ilboVariable = null;
-                    return ilboVariable;
+                    return null;
                 }
                 catch (Exception ex)
                 {
@@ -1675,8 +1630,7 @@ namespace WebScreenLogic
             try
             {
                 // Null is returned for every context name, whatever htContextItems holds.
-                System.Object objcontextvalidate = null;
-                return objcontextvalidate;
+                return null;
 
             }
             catch (Exception ex)
@@ -1689,8 +1643,7 @@ namespace WebScreenLogic
         {
             try
             {
-                System.Object objcontextvalidate = null;
-                return objcontextvalidate;
+                return null;
 
             }
             catch (Exception ex)
@@ -1703,8 +1656,7 @@ namespace WebScreenLogic
         {
             try
             {
-                System.Object objcontextvalidate = null;
-                return objcontextvalidate;
+                return null;
 
             }
             catch (Exception ex)
@@ -1717,8 +1669,7 @@ namespace WebScreenLogic
         {
             try
             {
-                System.Object objcontextvalidate = null;
-                return objcontextvalidate;
+                return null;
 
             }
             catch (Exception ex)
@@ -1731,8 +1682,7 @@ namespace WebScreenLogic
         {
             try
             {
-                System.Object objcontextvalidate = null;
-                return objcontextvalidate;
+                return null;
 
             }
             catch (Exception exp)
@@ -1745,8 +1695,7 @@ namespace WebScreenLogic
         {
             try
             {
-                System.Object objcontextvalidate = null;
-                return objcontextvalidate;
+                return null;
 
             }
             catch (Exception exp)
@@ -1951,10 +1900,7 @@ namespace WebScreenLogic
         {
             try
             {
-                string DisplayURL = "";
-
-
-                return DisplayURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1966,10 +1912,7 @@ namespace WebScreenLogic
         {
             try
             {
-                string DisplayURL = "";
-
-
-                return DisplayURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1981,10 +1924,7 @@ namespace WebScreenLogic
         {
             try
             {
-                string DisplayURL = "";
-
-
-                return DisplayURL;
+                return "";
             }
             catch (Exception exp)
             {

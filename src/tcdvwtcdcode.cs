@@ -21,11 +21,7 @@ namespace WebScreenLogic
         {
             try
             {
-                IControl ctrlReturn;
-
-                ctrlReturn = null;
-
-                return ctrlReturn;
+                return null;
 
             }
             catch (Exception exx)
@@ -99,9 +95,7 @@ namespace WebScreenLogic
         {
             try
             {
-                IGlobalVariable ctrlReturn;
-                ctrlReturn = null;
-                return ctrlReturn;
+                return null;
 
             }
             catch (Exception exx)
@@ -280,11 +274,7 @@ namespace WebScreenLogic
         {
             try
             {
-                object ctrlReturn;
-
-                ctrlReturn = true;
-
-                return ctrlReturn;
+                return true;
 
             }
             catch (Exception exx)
@@ -712,11 +702,7 @@ namespace WebScreenLogic
         {
             try
             {
-                IControl ctrlReturn;
-
-                ctrlReturn = null;
-
-                return ctrlReturn;
+                return null;
 
             }
             catch (Exception exx)
@@ -733,11 +719,7 @@ namespace WebScreenLogic
         {
             try
             {
-                IControl ctrlReturn;
-
-                ctrlReturn = null;
-
-                return ctrlReturn;
+                return null;
 
             }
             catch (Exception exx)
@@ -754,11 +736,7 @@ namespace WebScreenLogic
         {
             try
             {
-                IControl ctrlReturn;
-
-                ctrlReturn = null;
-
-                return ctrlReturn;
+                return null;
 
             }
             catch (Exception exx)
@@ -772,11 +750,7 @@ namespace WebScreenLogic
         {
             try
             {
-                IControl ctrlReturn;
-
-                ctrlReturn = null;
-
-                return ctrlReturn;
+                return null;
 
             }
             catch (Exception exx)
@@ -793,11 +767,7 @@ namespace WebScreenLogic
         {
             try
             {
-                IControl ctrlReturn;
-
-                ctrlReturn = null;
-
-                return ctrlReturn;
+                return null;
 
             }
             catch (Exception exx1)
@@ -811,11 +781,7 @@ namespace WebScreenLogic
         {
             try
             {
-                IControl ctrlReturn;
-
-                ctrlReturn = null;
-
-                return ctrlReturn;
+                return null;
 
             }
             catch (Exception exx1)
@@ -1103,11 +1069,7 @@ namespace WebScreenLogic
         {
             try
             {
-                IGlobalVariable ctrlReturn;
-
-                ctrlReturn = null;
-
-                return ctrlReturn;
+                return null;
 
             }
             catch (Exception exx)
@@ -1121,11 +1083,7 @@ namespace WebScreenLogic
         {
             try
             {
-                IGlobalVariable ctrlReturn;
-
-                ctrlReturn = null;
-
-                return ctrlReturn;
+                return null;
 
             }
             catch (Exception exx)
@@ -1803,11 +1761,7 @@ namespace WebScreenLogic
         {
             try
             {
-                object ctrlReturn;
-
-                ctrlReturn = null;
-
-                return ctrlReturn;
+                return null;
 
             }
             catch (Exception exx)
@@ -1821,11 +1775,7 @@ namespace WebScreenLogic
         {
             try
             {
-                object ctrlReturn;
-
-                ctrlReturn = null;
-
-                return ctrlReturn;
+                return null;
 
             }
             catch (Exception exx)
@@ -1839,11 +1789,7 @@ namespace WebScreenLogic
         {
             try
             {
-                object ctrlReturn;
-
-                ctrlReturn = null;
-
-                return ctrlReturn;
+                return null;
 
             }
             catch (Exception exx)
@@ -1857,11 +1803,7 @@ namespace WebScreenLogic
         {
             try
             {
-                object ctrlReturn;
-
-                ctrlReturn = null;
-
-                return ctrlReturn;
+                return null;
 
             }
             catch (Exception exx)
@@ -1875,11 +1817,7 @@ namespace WebScreenLogic
         {
             try
             {
-                object ctrlReturn;
-
-                ctrlReturn = null;
-
-                return ctrlReturn;
+                return null;
 
             }
             catch (Exception exx)
@@ -1893,11 +1831,7 @@ namespace WebScreenLogic
         {
             try
             {
-                object ctrlReturn;
-
-                ctrlReturn = null;
-
-                return ctrlReturn;
+                return null;
 
             }
             catch (Exception exx)

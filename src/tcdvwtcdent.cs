@@ -201,11 +201,9 @@ namespace WebScreenLogic
 
         public string GetDisplayURL(string sTabName)
         {
-            string sDisplayURL = "";
-            
             try
             {
-                return sDisplayURL;
+                return "";
             }
             catch (Exception mce)
             {
@@ -2341,11 +2339,9 @@ namespace WebScreenLogic
         {
             // An empty display URL is returned by default. Every GetDisplayURL stage reports
             // ILBO0018.
-            string sDisplayURL = "";
-            
             try
             {
-                return sDisplayURL;
+                return "";
             }
             catch (Exception mce)
             {
@@ -2361,11 +2357,9 @@ namespace WebScreenLogic
         /// <returns></returns>
         public string GetDisplayURL_End(ref string sTabName)
         {
-            string sDisplayURL = "";
-
             try
             {
-                return sDisplayURL;
+                return "";
             }
             catch (Exception mce)
             {
@@ -2382,11 +2376,9 @@ namespace WebScreenLogic
         /// <returns></returns>
         public string GetDisplayURL_ErrHdlr(ref string sTabName, ref Exception ex)
         {
-            string sDisplayURL = "";
-
             try
             {
-                return sDisplayURL;
+                return "";
             }
             catch (Exception mce)
             {
