@@ -1998,9 +1998,9 @@ namespace WebScreenLogic
                 // The error number, system message and method label are added to the session's
                 // message object for the exception handler to read; the fourth field is always
                 // empty and the last always "5".
-                objMessage.AddMessage(sErrNumber, (string)sErrMessage, (string)sMethod, (string)string.Empty, "5");
+                objMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
         }
@@ -2015,7 +2015,7 @@ namespace WebScreenLogic
             {
                 return true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // No message is recorded here; a failure shows only as a false return.
                 return false;
@@ -2027,7 +2027,7 @@ namespace WebScreenLogic
             {
                 return true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return false;
             }
@@ -2042,7 +2042,7 @@ namespace WebScreenLogic
                 // No message is recorded on failure here either; the result is only the bool.
                 return true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return false;
             }
@@ -2114,7 +2114,7 @@ namespace WebScreenLogic
                 // no message.
                 return true;
             }
-            catch (Exception ex1) { return true; }
+            catch (Exception) { return true; }
         }
 
         #endregion
