@@ -2328,7 +2328,7 @@ namespace WebScreenLogic
 
         #endregion
 
-        #region "GetDispalyURL"
+        #region "GetDisplayURL"
 
         /// <summary>
         /// This method is executed before GetDisplayURL() method
@@ -2351,7 +2351,7 @@ namespace WebScreenLogic
         }
 
         /// <summary>
-        /// This method is executed just before GetDispalyURL() method ends
+        /// This method is executed just before GetDisplayURL() method ends
         /// </summary>
         /// <param name="sTabName"></param>
         /// <returns></returns>
